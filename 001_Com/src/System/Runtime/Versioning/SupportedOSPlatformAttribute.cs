@@ -1,0 +1,30 @@
+namespace System.Runtime.Versioning {
+
+	/// <summary>
+	/// Conditional("NEVER") drops every use of this attribute at compile time unless a NEVER symbol
+	/// is defined. Applying it therefore adds no metadata.
+	/// </summary>
+	[global::System.Diagnostics.Conditional ("NEVER")]
+	[global::System.AttributeUsage (
+		global::System.AttributeTargets.Assembly |
+		global::System.AttributeTargets.Module |
+		global::System.AttributeTargets.Class |
+		global::System.AttributeTargets.Struct |
+		global::System.AttributeTargets.Enum |
+		global::System.AttributeTargets.Constructor |
+		global::System.AttributeTargets.Method |
+		global::System.AttributeTargets.Property |
+		global::System.AttributeTargets.Field |
+		global::System.AttributeTargets.Event |
+		global::System.AttributeTargets.Interface,
+		AllowMultiple = true, Inherited = false)]
+	internal sealed class SupportedOSPlatformAttribute : global::System.Attribute {
+
+		/// <summary>
+		/// platformName is accepted and ignored, so the attribute carries no value at runtime.
+		/// </summary>
+		public SupportedOSPlatformAttribute (string platformName)
+		{
+		}
+	}
+}

@@ -1,0 +1,26 @@
+namespace System.Runtime.Versioning {
+
+	/// <summary>
+	/// Applications of this attribute are kept only where a NEVER symbol is defined, so it carries
+	/// no metadata in the built assembly.
+	/// </summary>
+	[global::System.Diagnostics.Conditional ("NEVER")]
+	[global::System.AttributeUsage (
+		global::System.AttributeTargets.Assembly |
+		global::System.AttributeTargets.Module |
+		global::System.AttributeTargets.Class |
+		global::System.AttributeTargets.Struct |
+		global::System.AttributeTargets.Enum |
+		global::System.AttributeTargets.Constructor |
+		global::System.AttributeTargets.Method |
+		global::System.AttributeTargets.Property |
+		global::System.AttributeTargets.Field |
+		global::System.AttributeTargets.Event |
+		global::System.AttributeTargets.Interface,
+		AllowMultiple = true, Inherited = false)]
+	internal sealed class SupportedOSPlatformAttribute : global::System.Attribute {
+		public SupportedOSPlatformAttribute (string platformName)
+		{
+		}
+	}
+}
