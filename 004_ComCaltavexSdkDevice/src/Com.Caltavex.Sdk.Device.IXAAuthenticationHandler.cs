@@ -28,6 +28,18 @@ internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 
 internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
 
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+internal delegate void _JniMarshal_PPLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+
+internal delegate IntPtr _JniMarshal_PPI_L (IntPtr jnienv, IntPtr klass, int p0);
+
+internal delegate IntPtr _JniMarshal_PPL_L (IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+internal delegate IntPtr _JniMarshal_PPLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+
+internal delegate IntPtr _JniMarshal_PPLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+
 namespace Com.Caltavex.Sdk.Device {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.caltavex.sdk.device']/interface[@name='IXAAuthenticationHandler']"
 	[Register ("com/caltavex/sdk/device/IXAAuthenticationHandler", "", "Com.Caltavex.Sdk.Device.IXAAuthenticationHandlerInvoker")]

@@ -87,7 +87,7 @@ public partial class NortenixNetworkError {
 		/// </summary>
 		/// <returns>The associated status code as an integer.</returns>
 		[Register ("value", "()I", "GetValueHandler")] 
-		public virtual int Value() {
+		public virtual unsafe int Value() {
 			// Virtual call to the Java int value(); the cast and null-forgiving operator leave the
 			// number unchanged.
 			return (int)(_members.InstanceMethods.InvokeVirtualInt32Method("value.()I", this, null))!;

@@ -57,7 +57,7 @@ namespace Com.Caltavex.Face.Detector {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.caltavex.face.detector']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public BuildConfig ()
+		public unsafe BuildConfig ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means this managed object is already bound to a Java instance.

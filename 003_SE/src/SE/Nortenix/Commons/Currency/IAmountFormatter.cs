@@ -46,9 +46,8 @@ namespace SE.Nortenix.Commons.Currency
 
 	// Metadata.xml XPath package reference: path="/api/package[@name='se.nortenix.commons.currency']"
 	// Metadata.xml XPath interface reference: path="/api/package[@name='se.nortenix.commons.currency']/interface[@name='AmountFormatter']"
-	[global::Android.Runtime.Register ("se/nortenix/commons/currency/AmountFormatter", DoNotGenerateAcw=true)]
-	[global::System.Diagnostics.DebuggerTypeProxyAttribute (typeof (global::SE.Nortenix.Commons.Currency.IAmountFormatterInvoker))]
-	public interface IAmountFormatter : IJavaObject {
+	[global::Android.Runtime.Register ("se/nortenix/commons/currency/AmountFormatter", "", "SE.Nortenix.Commons.Currency.IAmountFormatterInvoker")]
+	public interface IAmountFormatter : IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='se.nortenix.commons.currency']/interface[@name='AmountFormatter']/method[@name='format' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='boolean']]"
 		[global::Android.Runtime.Register ("format", "(DLjava/lang/String;Z)Ljava/lang/String;", "GetFormat_DLjava_lang_String_ZHandler:SE.Nortenix.Commons.Currency.IAmountFormatterInvoker, FenteBex.Commons.Android")]

@@ -1,0 +1,30 @@
+// One short example per bound library, run on the stand-in Android host; prints what comes back.
+using System;
+using AndroidX.Biometric;
+using AndroidX.Fragment.App;
+using Com.Elmerex.Elmerexsdk;
+using Java.Security;
+using Kotlin.Jvm.Functions;
+
+static class Example {
+	sealed class PrintCompletion : Java.Lang.Object, IFunction1 {
+		public Java.Lang.Object? Invoke (Java.Lang.Object? p0)
+		{
+			Console.WriteLine ($"  authentication result: {p0}");
+			return null;
+		}
+	}
+
+	static void Main ()
+	{
+		var activity = new FragmentActivity ();
+
+		Console.WriteLine ("Elmerex SDK");
+		Console.WriteLine ($"  backends: {string.Join (", ", (object[]) SDKBackend.Values ())}");
+		var state = new State (true, new [] { new CardEntity (), new CardEntity () });
+		Console.WriteLine ($"  state: activated={state.IsActivated}, cards={state.CardEntities!.Count}");
+		var totp = new TOTPTime (DateTimeOffset.UtcNow.ToUnixTimeMilliseconds (), 4.2, DateTimeOffset.UtcNow.AddSeconds (30).ToUnixTimeMilliseconds ());
+		Console.WriteLine ($"  TOTP period ends in {(totp.CurrentPeriodEnd - totp.Time) / 1000} s");
+		new UserAuthentication (activity).Authenticate (new AuthenticationParams (), new BiometricPrompt.CryptoObject (Signature.GetInstance ("SHA256withECDSA")), new PrintCompletion ());
+	}
+}
