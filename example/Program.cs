@@ -2,6 +2,7 @@
 using System;
 using AndroidX.Biometric;
 using AndroidX.Fragment.App;
+using Com.Caltavex.Face.Detector;
 using Com.Elmerex.Elmerexsdk;
 using Java.Security;
 using Kotlin.Jvm.Functions;
@@ -18,6 +19,18 @@ static class Example {
 	static void Main ()
 	{
 		var activity = new FragmentActivity ();
+
+		Console.WriteLine ("Face detector");
+		const int width = 64, height = 48;
+		var frame = new byte [width * height];
+		for (int y = 8; y < 40; y++)
+			for (int x = 16; x < 44; x++)
+				frame [y * width + x] = 220;
+		var face = new CaltavexFaceDetectorData ();
+		var detector = new CaltavexFaceDetector (activity.Assets);
+		Console.WriteLine ($"  version {CaltavexFaceDetector.Version ()}: {detector.DetectSingleFace (frame, width, height, width, 0, face, new DetectorParams ())}");
+		Console.WriteLine ($"  face {face.Width}x{face.Height}, eyes ({face.LeftEyeX}, {face.LeftEyeY}) ({face.RightEyeX}, {face.RightEyeY}), nose ({face.NoseX}, {face.NoseY}), confidence {face.FaceConfidence}");
+		detector.Close ();
 
 		Console.WriteLine ("Elmerex SDK");
 		Console.WriteLine ($"  backends: {string.Join (", ", (object[]) SDKBackend.Values ())}");
