@@ -6,6 +6,8 @@ using Com.Caltavex.Face.Detector;
 using Com.Elmerex.Elmerexsdk;
 using Java.Security;
 using Kotlin.Jvm.Functions;
+using SE.Nortenix.Android.Network;
+using SE.Nortenix.Android.Repository;
 
 static class Example {
 	sealed class PrintCompletion : Java.Lang.Object, IFunction1 {
@@ -31,6 +33,14 @@ static class Example {
 		Console.WriteLine ($"  version {CaltavexFaceDetector.Version ()}: {detector.DetectSingleFace (frame, width, height, width, 0, face, new DetectorParams ())}");
 		Console.WriteLine ($"  face {face.Width}x{face.Height}, eyes ({face.LeftEyeX}, {face.LeftEyeY}) ({face.RightEyeX}, {face.RightEyeY}), nose ({face.NoseX}, {face.NoseY}), confidence {face.FaceConfidence}");
 		detector.Close ();
+
+		Console.WriteLine ("Nortenix SDK");
+		var payload = new Java.Lang.Object ();
+		var loading = Resource.CompanionStatic!.Loading (payload)!;
+		var failed = Resource.CompanionStatic!.Error ("backend unreachable", payload)!;
+		Console.WriteLine ($"  {loading.Status}, then {failed.Status}: {failed.Message}");
+		var error = new NortenixNetworkError (new Java.Lang.Exception ("HTTP 401 session expired"));
+		Console.WriteLine ($"  error: {error.BackendMessage} -> {error.GetErrorCode ()} ({error.GetStatusCode ().Value ()})");
 
 		Console.WriteLine ("Elmerex SDK");
 		Console.WriteLine ($"  backends: {string.Join (", ", (object[]) SDKBackend.Values ())}");

@@ -377,16 +377,18 @@ namespace StandIn {
 			'F' => parameter == typeof (float),
 			'D' => parameter == typeof (double),
 			'[' => parameter.IsArray || parameter == typeof (object),
-			_ => descriptor == "Ljava/lang/String;" ? parameter == typeof (string) || parameter == typeof (object) : !parameter.IsValueType && parameter != typeof (string),
+			_ => parameter == typeof (object) || (descriptor == "Ljava/lang/String;" ? parameter == typeof (string)
+				: !parameter.IsValueType && parameter != typeof (string) && (JavaNameOfType (parameter) ?? descriptor [1..^1]) == descriptor [1..^1]),
 		};
 
 		static T? Pick<T> (IEnumerable<T> members, string signature) where T : MethodBase
 		{
 			var descriptors = ParameterDescriptors (signature);
-			return members.FirstOrDefault (m => {
+			// The most specific fit wins: fewer parameters typed as plain object.
+			return members.Where (m => {
 				var parameters = m.GetParameters ();
 				return parameters.Length == descriptors.Count && parameters.Select ((p, i) => Fits (p.ParameterType, descriptors [i])).All (f => f);
-			});
+			}).OrderBy (m => m.GetParameters ().Count (p => p.ParameterType == typeof (object))).FirstOrDefault ();
 		}
 
 		static object? Invoke (MethodBase member, object? target, object?[] args)

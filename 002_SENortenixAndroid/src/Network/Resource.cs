@@ -93,6 +93,18 @@ namespace SE.Nortenix.Android.Network {
 			}
 		}
 
+		/// <java-name>
+		///   Companion
+		/// </java-name>
+		[global::Android.Runtime.Register ("Companion")]
+		public static global::SE.Nortenix.Android.Network.Resource.Companion? CompanionStatic {
+			get {
+				const string __id = "Companion.Lse/nortenix/android/network/Resource$Companion;";
+				var __o = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::SE.Nortenix.Android.Network.Resource.Companion> (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		/// <summary>
 		///   <para>A value that represents the payload a Resource wraps</para>
 		/// </summary>
