@@ -6,7 +6,10 @@ using Com.Caltavex.Face.Detector;
 using Com.Elmerex.Elmerexsdk;
 using Java.Security;
 using Kotlin.Jvm.Functions;
+using Android.Runtime;
 using SE.Nortenix.Android.Network;
+using SE.Nortenix.Commons.Categories;
+using SE.Nortenix.Commons.Currency;
 using SE.Nortenix.Android.Repository;
 
 static class Example {
@@ -41,6 +44,13 @@ static class Example {
 		Console.WriteLine ($"  {loading.Status}, then {failed.Status}: {failed.Message}");
 		var error = new NortenixNetworkError (new Java.Lang.Exception ("HTTP 401 session expired"));
 		Console.WriteLine ($"  error: {error.BackendMessage} -> {error.GetErrorCode ()} ({error.GetStatusCode ().Value ()})");
+
+		Console.WriteLine ("Commons");
+		foreach (var code in new [] { "expenses:food", "income:salary", "transfers:exclude", CategoryExtKt.UncategorizedCode })
+			Console.WriteLine ($"  {code}: expense={CategoryExtKt.IsExpense (code)} income={CategoryExtKt.IsIncome (code)} excluded={CategoryExtKt.IsExcluded (code)} uncategorized={CategoryExtKt.IsUncategorized (code)} icon=0x{CategoryExtKt.IconFromCategoryCode (code):x}");
+		// The SDK, not the app, makes its formatter: the host's part.
+		var formatter = Java.Lang.Object.GetObject<IAmountFormatter> (StandIn.JavaVM.NewObject ("se/nortenix/commons/currency/DefaultAmountFormatter", "()V"), JniHandleOwnership.DoNotTransfer)!;
+		Console.WriteLine ($"  {formatter.Format (1234.5, "SEK", true)} / {formatter.Format (1234.5, "EUR", true, true)}");
 
 		Console.WriteLine ("Elmerex SDK");
 		Console.WriteLine ($"  backends: {string.Join (", ", (object[]) SDKBackend.Values ())}");

@@ -138,7 +138,8 @@ namespace StandIn {
 
 		// ---- Classes ----
 
-		internal static IntPtr FindClass (string jniName)
+		/// <summary>The handle of the java.lang.Class object of a JNI class name.</summary>
+		public static IntPtr FindClass (string jniName)
 		{
 			lock (gate) {
 				if (!classes.TryGetValue (jniName, out var klass))
