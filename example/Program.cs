@@ -3,6 +3,7 @@ using System;
 using AndroidX.Biometric;
 using AndroidX.Fragment.App;
 using Com.Caltavex.Face.Detector;
+using Com.Caltavex.Sdk.Device;
 using Com.Elmerex.Elmerexsdk;
 using Java.Security;
 using Kotlin.Jvm.Functions;
@@ -19,6 +20,12 @@ static class Example {
 			Console.WriteLine ($"  authentication result: {p0}");
 			return null;
 		}
+	}
+
+	sealed class PrintHandler : Java.Lang.Object, IXAAuthenticationHandler {
+		public void OnAuthenticationAttempt (int p0) => Console.WriteLine ($"  attempt {p0}");
+		public void OnAuthenticationComplete (byte[] p0) => Console.WriteLine ($"  authenticated, signature of {p0.Length} bytes");
+		public void OnAuthenticationFailed (int p0, Java.Lang.ICharSequence p1) => Console.WriteLine ($"  failed {p0}: {p1}");
 	}
 
 	static void Main ()
@@ -51,6 +58,14 @@ static class Example {
 		// The SDK, not the app, makes its formatter: the host's part.
 		var formatter = Java.Lang.Object.GetObject<IAmountFormatter> (StandIn.JavaVM.NewObject ("se/nortenix/commons/currency/DefaultAmountFormatter", "()V"), JniHandleOwnership.DoNotTransfer)!;
 		Console.WriteLine ($"  {formatter.Format (1234.5, "SEK", true)} / {formatter.Format (1234.5, "EUR", true, true)}");
+
+		Console.WriteLine ("Device keys");
+		var factor = new IXAFactor (activity, "example", IXAFactor.OptionAlgorithmEcdsa, null);
+		var challenge = new byte [] { 1, 2, 3, 4 };
+		Console.WriteLine ($"  key '{factor.KeyName}' new={factor.IsNewKeys}, public key {factor.GetEncodedPublicKey ().Length} bytes");
+		Console.WriteLine ($"  signed challenge: {Convert.ToHexString (factor.Sign (Signature.GetInstance ("SHA256withECDSA"), challenge))}");
+		factor.AuthenticateAndWait (challenge, new PrintHandler ());
+		factor.AuthenticateAndWait (Array.Empty<byte> (), new PrintHandler ());
 
 		Console.WriteLine ("Elmerex SDK");
 		Console.WriteLine ($"  backends: {string.Join (", ", (object[]) SDKBackend.Values ())}");
