@@ -9,7 +9,6 @@ namespace Android.Content.Res {
 	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
 	public sealed class AssetManager : Java.Lang.Object {
 		internal AssetManager () {}
-		public AssetManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
 
@@ -17,8 +16,7 @@ namespace Android.Content {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public class Context : Java.Lang.Object {
 		Res.AssetManager? assets;
-		public Context () {}
-		public Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		protected Context () {}
 		public Res.AssetManager Assets => assets ??= new Res.AssetManager ();
 	}
 }
@@ -27,7 +25,6 @@ namespace AndroidX.Fragment.App {
 	[Register ("androidx/fragment/app/FragmentActivity", DoNotGenerateAcw = true)]
 	public class FragmentActivity : Android.Content.Context {
 		public FragmentActivity () {}
-		public FragmentActivity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
 
@@ -35,7 +32,6 @@ namespace Android.OS {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : Java.Lang.Object {
 		public Bundle () {}
-		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
 
@@ -46,12 +42,10 @@ namespace Android.Views {
 	public class View : Java.Lang.Object {
 		IOnClickListener? onClick;
 		public View (Android.Content.Context context) { Context = context; }
-		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public Android.Content.Context? Context { get; }
 		public int Id { get; set; }
 		public ViewStates Visibility { get; set; }
-		public ViewGroup? Parent { get; internal set; }
 
 		public void SetOnClickListener (IOnClickListener? listener) => onClick = listener;
 
@@ -75,15 +69,10 @@ namespace Android.Views {
 	public class ViewGroup : View {
 		readonly List<View> children = new ();
 		public ViewGroup (Android.Content.Context context) : base (context) {}
-		public ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public int ChildCount => children.Count;
 		public View GetChildAt (int index) => children [index];
-		public void AddView (View child)
-		{
-			children.Add (child);
-			child.Parent = this;
-		}
+		public void AddView (View child) => children.Add (child);
 	}
 }
 
@@ -99,7 +88,6 @@ namespace Java.Util {
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
 	public sealed class Date : Java.Lang.Object {
 		public Date (long time) { Time = time; }
-		public Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public long Time { get; }
 	}
 }
@@ -118,7 +106,6 @@ namespace Java.Security {
 	[Register ("java/security/Signature", DoNotGenerateAcw = true)]
 	public sealed class Signature : Java.Lang.Object {
 		Signature (string algorithm) { Algorithm = algorithm; }
-		public Signature (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public string Algorithm { get; } = "";
 		public static Signature GetInstance (string algorithm) => new Signature (algorithm);
 	}
@@ -129,7 +116,6 @@ namespace AndroidX.Biometric {
 		[Register ("androidx/biometric/BiometricPrompt$CryptoObject", DoNotGenerateAcw = true)]
 		public sealed class CryptoObject : Java.Lang.Object {
 			public CryptoObject (Java.Security.Signature signature) { Signature = signature; }
-			public CryptoObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 			public Java.Security.Signature? Signature { get; }
 		}
 	}

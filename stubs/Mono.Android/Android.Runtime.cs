@@ -43,7 +43,6 @@ namespace Android.Runtime {
 		long value;
 		public JValue (bool value) { this.value = value ? 1 : 0; }
 		public JValue (int value) { this.value = value; }
-		public JValue (long value) { this.value = value; }
 		public JValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (IntPtr value) { this.value = (long) value; }
 		public JValue (IJavaObject? value) { this.value = (long) (value?.Handle ?? IntPtr.Zero); }

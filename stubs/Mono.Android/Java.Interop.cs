@@ -23,7 +23,6 @@ namespace Java.Interop {
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; Type = type; }
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	public readonly struct JniArgumentValue {
@@ -31,7 +30,6 @@ namespace Java.Interop {
 		public JniArgumentValue (bool value) { this.value = value ? 1 : 0; }
 		public JniArgumentValue (int value) { this.value = value; }
 		public JniArgumentValue (long value) { this.value = value; }
-		public JniArgumentValue (float value) { this.value = BitConverter.SingleToInt32Bits (value); }
 		public JniArgumentValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JniArgumentValue (IntPtr value) { this.value = (long) value; }
 		public JniArgumentValue (JniObjectReference value) { this.value = (long) value.Handle; }

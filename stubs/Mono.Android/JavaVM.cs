@@ -62,7 +62,7 @@ namespace StandIn {
 	}
 
 	public static unsafe class JavaVM {
-		public sealed record JavaMethodId (string Name, string Signature);
+		internal sealed record JavaMethodId (string Name, string Signature);
 
 		static readonly object gate = new ();
 		static readonly Dictionary<IntPtr, object> objects = new ();
@@ -223,7 +223,7 @@ namespace StandIn {
 			type == typeof (byte) || type == typeof (sbyte) ? "B" : type == typeof (int) ? "I" : type == typeof (bool) ? "Z" : type == typeof (long) ? "J" :
 			type == typeof (double) ? "D" : type == typeof (float) ? "F" : "L" + (type == typeof (string) ? "java/lang/String" : JavaNameOfType (type) ?? "java/lang/Object") + ";";
 
-		public static string JniNameOf (object value) => ClassChain (value) [0];
+		internal static string JniNameOf (object value) => ClassChain (value) [0];
 
 		internal static bool IsInstanceOf (object? value, IntPtr klass)
 		{
@@ -262,7 +262,7 @@ namespace StandIn {
 			return typeof (Java.Lang.Object);
 		}
 
-		public static object? GetObject (IntPtr handle, Type type)
+		internal static object? GetObject (IntPtr handle, Type type)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
@@ -285,12 +285,12 @@ namespace StandIn {
 
 		// ---- Values crossing between C# and the Java side ----
 
-		public static object? ToJava (object? value) => value switch {
+		internal static object? ToJava (object? value) => value switch {
 			IJavaObject peer => ObjectOf (peer.Handle),
 			_ => value,
 		};
 
-		public static object? FromJava (object? value, Type type)
+		internal static object? FromJava (object? value, Type type)
 		{
 			if (value == null)
 				return null;
@@ -304,7 +304,7 @@ namespace StandIn {
 		}
 
 		/// <summary>Java-side exceptions leave the VM as their managed peers (DESIGN rule 6).</summary>
-		public static object? Boundary (Func<object?> call)
+		internal static object? Boundary (Func<object?> call)
 		{
 			try {
 				return call ();
@@ -325,7 +325,7 @@ namespace StandIn {
 
 		// ---- Signatures ----
 
-		public static (string Name, string Signature) SplitId (string id)
+		internal static (string Name, string Signature) SplitId (string id)
 		{
 			int dot = id.IndexOf ('.');
 			return (id.Substring (0, dot), id.Substring (dot + 1));
@@ -402,7 +402,7 @@ namespace StandIn {
 		// ---- Members (DESIGN rule 3) ----
 
 		/// <summary>Creates a Java-side object of a class of stubs/JavaLibraries through its constructor.</summary>
-		public static object New (string jniClass, string constructorSignature, object?[] args)
+		internal static object New (string jniClass, string constructorSignature, object?[] args)
 		{
 			var type = StubType (jniClass) ?? throw new TypeLoadException ($"No Java-side class '{jniClass}'.");
 			var constructor = Pick (type.GetConstructors (), constructorSignature) ?? throw new MissingMethodException ($"{jniClass}.<init>{constructorSignature}");
@@ -425,7 +425,7 @@ namespace StandIn {
 			};
 		}
 
-		public static object? CallStatic (string jniClass, string name, string signature, object?[] args)
+		internal static object? CallStatic (string jniClass, string name, string signature, object?[] args)
 		{
 			var type = StubType (jniClass) ?? throw new TypeLoadException ($"No Java-side class '{jniClass}'.");
 			var method = Pick (type.GetMethods (BindingFlags.Public | BindingFlags.Static).Where (m => m.Name == name), signature);
