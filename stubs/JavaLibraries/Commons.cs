@@ -51,16 +51,14 @@ namespace JavaLibraries.Commons {
 
 		// One row a category: drawable id, icon colour, background colour. Row 0 is the uncategorized entry.
 		static readonly Dictionary<string, (int Icon, int Color, int Background)> icons = new [] { UNCATEGORIZED_CODE }
-			.Concat (JavaEnumValues<CategoryExpenseType> ().Select (e => e.getCode ()))
-			.Concat (JavaEnumValues<CategoryIncomeType> ().Select (e => e.getCode ()))
-			.Concat (JavaEnumValues<CategoryTransferType> ().Select (e => e.getCode ()))
+			.Concat (JavaEnum.Values<CategoryExpenseType> ().Select (e => e.getCode ()))
+			.Concat (JavaEnum.Values<CategoryIncomeType> ().Select (e => e.getCode ()))
+			.Concat (JavaEnum.Values<CategoryTransferType> ().Select (e => e.getCode ()))
 			.Select ((code, row) => (code, row))
 			.ToDictionary (e => e.code, e => {
 				int color = e.row == 0 ? unchecked ((int) 0xFF9E9E9E) : isIncome (e.code) ? unchecked ((int) 0xFF43A047) : isExpense (e.code) ? unchecked ((int) 0xFFE53935) : unchecked ((int) 0xFF757575);
 				return (0x7f080000 + e.row, color, (color & 0x00FFFFFF) | 0x33000000);
 			});
-
-		static IEnumerable<T> JavaEnumValues<T> () => typeof (T).GetFields ().Where (f => f.FieldType == typeof (T)).Select (f => (T) f.GetValue (null)!);
 
 		static (int Icon, int Color, int Background) Row (string? code) => code != null && icons.TryGetValue (code, out var row) ? row : icons [UNCATEGORIZED_CODE];
 

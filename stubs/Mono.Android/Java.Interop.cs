@@ -20,9 +20,8 @@ namespace Java.Interop {
 	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2, WeakGlobal = 3 }
 
 	public readonly struct JniObjectReference {
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; Type = type; }
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 	}
 
 	public readonly struct JniArgumentValue {

@@ -87,7 +87,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public class RuntimeException : Exception {
-		public RuntimeException (string? message) : base (message) {}
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 

@@ -26,6 +26,7 @@ namespace StandIn {
 	public abstract class JavaEnum {
 		internal static FieldInfo[] Constants (Type type) =>
 			type.GetFields (BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Where (f => f.FieldType == type && f.IsInitOnly).ToArray ();
+		public static T[] Values<T> () where T : JavaEnum => Constants (typeof (T)).Select (f => (T) f.GetValue (null)!).ToArray ();
 		public string name () => Constants (GetType ()).First (f => f.GetValue (null) == this).Name;
 		public int ordinal () => Array.FindIndex (Constants (GetType ()), f => f.GetValue (null) == this);
 		public string toString () => name ();
