@@ -449,11 +449,13 @@ namespace StandIn {
 			(MemberInfo?) type.GetField (name, flags | BindingFlags.Public | BindingFlags.FlattenHierarchy) ?? type.GetProperty (name, flags | BindingFlags.Public)
 			?? throw new MissingFieldException ($"{JavaNameOfType (type)}.{name}");
 
-		internal static object? GetField (object target, string name) => Field (target.GetType (), name, BindingFlags.Instance) switch {
+		static object? Read (MemberInfo member, object? target) => member switch {
 			FieldInfo f => f.GetValue (target),
 			PropertyInfo p => p.GetValue (target),
 			_ => null,
 		};
+
+		internal static object? GetField (object target, string name) => Read (Field (target.GetType (), name, BindingFlags.Instance), target);
 
 		internal static void SetField (object target, string name, object? value)
 		{
@@ -466,11 +468,7 @@ namespace StandIn {
 		internal static object? GetStaticField (string jniClass, string name)
 		{
 			var type = StubType (jniClass) ?? throw new TypeLoadException ($"No Java-side class '{jniClass}'.");
-			return Field (type, name, BindingFlags.Static) switch {
-				FieldInfo f => f.GetValue (null),
-				PropertyInfo p => p.GetValue (null),
-				_ => null,
-			};
+			return Read (Field (type, name, BindingFlags.Static), null);
 		}
 
 		// ---- App and host objects (DESIGN rule 5) ----
@@ -531,7 +529,6 @@ namespace StandIn {
 			case bool b: return b ? "true" : "false";
 			case IDictionary map: return "{" + string.Join (", ", map.Keys.Cast<object> ().Select (k => ToJavaString (k) + "=" + ToJavaString (map [k]))) + "}";
 			case IList list and not Array: return "[" + string.Join (", ", list.Cast<object?> ().Select (ToJavaString)) + "]";
-			case IJavaObject: return JniNameOf (value).Replace ('/', '.') + "@" + RuntimeHelpers.GetHashCode (value).ToString ("x");
 			}
 			if (value.GetType ().GetMethod ("toString", Type.EmptyTypes) is { } toString)
 				return (string) toString.Invoke (value, null)!;

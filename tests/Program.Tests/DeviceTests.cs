@@ -122,7 +122,7 @@ public class DeviceTests {
 
 		var keyless = new Handler ();
 		new IXAFactor (context, "none", IXAFactor.OptionOnlyUseExistingKeys, null).AuthenticateAndWait (Challenge, keyless);
-		Assert.StartsWith ($"failed {IXAErrorCodes.ErrorNoKeys} ", Assert.Single (keyless.Events));
+		Assert.StartsWith ($"failed {IXAFactor.InterfaceConsts.ErrorNoKeys} ", Assert.Single (keyless.Events));
 	}
 
 	[Fact]
