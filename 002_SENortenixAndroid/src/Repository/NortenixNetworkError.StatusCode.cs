@@ -88,9 +88,8 @@ public partial class NortenixNetworkError {
 		/// <returns>The associated status code as an integer.</returns>
 		[Register ("value", "()I", "GetValueHandler")] 
 		public virtual unsafe int Value() {
-			// Virtual call to the Java int value(); the cast and null-forgiving operator leave the
-			// number unchanged.
-			return (int)(_members.InstanceMethods.InvokeVirtualInt32Method("value.()I", this, null))!;
+			// Virtual call to the Java int value().
+			return _members.InstanceMethods.InvokeVirtualInt32Method("value.()I", this, null);
 		}
 	}
 }
