@@ -60,7 +60,7 @@ namespace SE.Nortenix.Android.Livedata {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The error is passed by its existing handle, not as a new local reference. That
 				// is why finally only keeps it alive and deletes nothing.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Throwable) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lse/nortenix/android/repository/NortenixNetworkError;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lse/nortenix/android/repository/NortenixNetworkError;)V", this, __args);

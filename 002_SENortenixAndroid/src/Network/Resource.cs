@@ -74,7 +74,7 @@ namespace SE.Nortenix.Android.Network {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// The status is passed by its existing handle, not as a new local reference. That
 				// is why it is kept alive in finally rather than deleted.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (native_p2);
 				// The handle must be set between Start and Finish so the Java constructor
@@ -211,7 +211,7 @@ namespace SE.Nortenix.Android.Network {
 			IntPtr native_message = global::Android.Runtime.JNIEnv.NewString (message);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) status) == null ? IntPtr.Zero : ((global::Java.Lang.Object) status).Handle);
+				__args [0] = new JniArgumentValue (status == null ? IntPtr.Zero : ((global::Java.Lang.Object) status).Handle);
 				__args [1] = new JniArgumentValue (native_data);
 				__args [2] = new JniArgumentValue (native_message);
 				var __id = "copy.(Lse/nortenix/android/network/Status;Ljava/lang/Object;Ljava/lang/String;)Lse/nortenix/android/network/Resource;";
