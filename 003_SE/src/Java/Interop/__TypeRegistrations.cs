@@ -24,9 +24,9 @@ namespace Java.Interop {
 
 		static global::System.Type? Lookup (string[] mappings, string javaType)
 		{
-			var management = TypeManager.LookupTypeMapping (mappings, javaType);
+			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// Returns null when the Java class has no entry in the table.
-			if (management == null) return null; else return global::System.Type.GetType (management);
+			if (managedType == null) return null; else return global::System.Type.GetType (managedType);
 		}
 
 		static global::System.Type? lookup_se_nortenix_android_redirection_package (string klass)
