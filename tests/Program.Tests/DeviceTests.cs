@@ -28,7 +28,7 @@ public class DeviceTests {
 	{
 		var factor = new IXAFactor (context, "login", EcdsaWithUser, new Bundle ());
 		Assert.Equal ("login", factor.KeyName);
-		Assert.Equal (20, factor.Options);
+		Assert.Equal (EcdsaWithUser, factor.Options);
 		Assert.Same (context, factor.Context);
 		Assert.True (factor.HasKeys);
 		Assert.True (factor.IsNewKeys);
