@@ -242,7 +242,7 @@ namespace StandIn {
 			return builtin.Contains (name) || value.GetType ().GetInterfaces ().Any (i => JavaNameOfType (i) == name);
 		}
 
-		// ---- Peers (DESIGN rule 4) ----
+		// ---- Peers ----
 
 		static Type PeerTypeFor (object value)
 		{
@@ -304,7 +304,7 @@ namespace StandIn {
 			return value;
 		}
 
-		/// <summary>Java-side exceptions leave the VM as their managed peers (DESIGN rule 6).</summary>
+		/// <summary>Java-side exceptions leave the VM as their managed peers.</summary>
 		internal static object? Boundary (Func<object?> call)
 		{
 			try {
@@ -400,7 +400,7 @@ namespace StandIn {
 			return Unwrap (() => member is ConstructorInfo constructor ? constructor.Invoke (converted) : member.Invoke (target, converted));
 		}
 
-		// ---- Members (DESIGN rule 3) ----
+		// ---- Members ----
 
 		/// <summary>Creates a Java-side object of a class of stubs/JavaLibraries through its constructor.</summary>
 		internal static object New (string jniClass, string constructorSignature, object?[] args)
@@ -471,7 +471,7 @@ namespace StandIn {
 			return Read (Field (type, name, BindingFlags.Static), null);
 		}
 
-		// ---- App and host objects (DESIGN rule 5) ----
+		// ---- App and host objects ----
 
 		static (MethodInfo? Method, string Connector) FindRegistered (Type type, string name, string signature)
 		{
