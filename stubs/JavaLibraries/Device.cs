@@ -24,6 +24,7 @@ namespace JavaLibraries.Device {
 	public class IXAFactor {
 		public const int ERROR_NO_CHALLENGE = 1004, ERROR_NO_KEYS = 1005;
 		public const int OPTION_ONLY_USE_EXISTING_KEYS = 2, OPTION_ALGORITHM_ECDSA = 16;
+		const int NonceSize = 12, TagSize = 16;
 
 		/// <summary>A key pair, and the secret that encrypt and decrypt use, as the key store holds them.</summary>
 		sealed record Entry (AsymmetricAlgorithm Pair, byte[] Secret, long Created);
@@ -94,21 +95,21 @@ namespace JavaLibraries.Device {
 		/// <summary>AES-GCM under this factor's key: nonce, tag, then the ciphertext.</summary>
 		public byte[] encrypt (byte[] data)
 		{
-			var result = new byte [28 + data.Length];
-			RandomNumberGenerator.Fill (result.AsSpan (0, 12));
-			using var aes = new AesGcm (Key (keyName).Secret, 16);
-			aes.Encrypt (result.AsSpan (0, 12), data, result.AsSpan (28), result.AsSpan (12, 16));
+			var result = new byte [NonceSize + TagSize + data.Length];
+			RandomNumberGenerator.Fill (result.AsSpan (0, NonceSize));
+			using var aes = new AesGcm (Key (keyName).Secret, TagSize);
+			aes.Encrypt (result.AsSpan (0, NonceSize), data, result.AsSpan (NonceSize + TagSize), result.AsSpan (NonceSize, TagSize));
 			return result;
 		}
 
 		public byte[] decrypt (byte[] data)
 		{
-			if (data.Length < 28)
+			if (data.Length < NonceSize + TagSize)
 				throw new GeneralSecurityException ("Not data this key encrypted.");
-			var result = new byte [data.Length - 28];
-			using var aes = new AesGcm (Key (keyName).Secret, 16);
+			var result = new byte [data.Length - NonceSize - TagSize];
+			using var aes = new AesGcm (Key (keyName).Secret, TagSize);
 			try {
-				aes.Decrypt (data.AsSpan (0, 12), data.AsSpan (28), data.AsSpan (12, 16), result);
+				aes.Decrypt (data.AsSpan (0, NonceSize), data.AsSpan (NonceSize + TagSize), data.AsSpan (NonceSize, TagSize), result);
 			} catch (CryptographicException e) {
 				throw new GeneralSecurityException (e.Message);
 			}
